@@ -103,25 +103,26 @@ namespace Stubs.Printer
                     return;
                 }
 
-                XDocument request;
-                using (var reader = new StreamReader(context.Request.InputStream))
-                {
-                    request = XDocument.Parse(reader.ReadToEnd());
-                }
-
-                XElement body = request.Root.Element(XName.Get("Body", Soap)).Elements().First();
-                string operation = body.Name.LocalName.Replace("-REQUEST", string.Empty);
-                var response = new XElement(body.Name.Namespace + (operation + "-RESPONSE"));
+                string operation = "?";
+                XElement response;
                 try
                 {
+                    XElement request;
+                    using (var reader = new StreamReader(context.Request.InputStream))
+                    {
+                        request = XDocument.Parse(reader.ReadToEnd()).Root.Element(XName.Get("Body", Soap)).Elements().First();
+                    }
+
+                    operation = request.Name.LocalName.Replace("-REQUEST", string.Empty);
+                    response = new XElement(request.Name.Namespace + (operation + "-RESPONSE"));
                     lock (this.operations)
                     {
-                        this.Answer(operation, body, response);
+                        this.Answer(operation, request, response);
                     }
                 }
                 catch (Exception error)
                 {
-                    // A request the stand-in cannot answer gets a SOAP fault.
+                    // A request the stand-in cannot read or answer gets a SOAP fault.
                     context.Response.StatusCode = 500;
                     response = new XElement(XName.Get("Fault", Soap), new XElement("faultcode", "soap:Server"), new XElement("faultstring", error.Message));
                 }
@@ -148,24 +149,29 @@ namespace Stubs.Printer
                     response.SetAttributeValue("result", this.StartOperation(operation, request, response));
                     return;
                 case "GET-STATUS":
-                case "CANCEL":
-                    Operation known = this.GetOperation((int)request.Attribute("operationId"));
-                    response.SetAttributeValue("result", known == null ? "UNKNOWNOPERATION" : "OK");
-                    if (known != null && operation == "CANCEL")
+                    Operation polled = this.GetOperation((int)request.Attribute("operationId"));
+                    response.SetAttributeValue("result", polled == null ? "UNKNOWNOPERATION" : "OK");
+                    if (polled != null)
                     {
-                        known.Step = "CANCELLED";
-                        known.Ended = true;
-                    }
-                    else if (known != null)
-                    {
-                        if (!known.Ended)
+                        // Each poll moves a running operation on by a quarter, until it ends.
+                        if (!polled.Ended)
                         {
-                            known.Percent = Math.Min(100, known.Polls++ * 25);
-                            known.Step = known.Percent == 0 ? "STARTING" : known.Percent < 50 ? "PRINTING" : known.Percent < 100 ? "MEASURING" : "FINISHED";
-                            known.Ended = known.Percent == 100;
+                            polled.Percent = Math.Min(100, polled.Polls++ * 25);
+                            polled.Step = polled.Percent == 0 ? "STARTING" : polled.Percent < 50 ? "PRINTING" : polled.Percent < 100 ? "MEASURING" : "FINISHED";
+                            polled.Ended = polled.Percent == 100;
                         }
 
-                        response.Add(new XAttribute("step", known.Step), new XAttribute("percent", known.Percent), new XAttribute("resumeable", !known.Ended));
+                        response.Add(new XAttribute("step", polled.Step), new XAttribute("percent", polled.Percent), new XAttribute("resumeable", !polled.Ended));
+                    }
+
+                    return;
+                case "CANCEL":
+                    Operation cancelled = this.GetOperation((int)request.Attribute("operationId"));
+                    response.SetAttributeValue("result", cancelled == null ? "UNKNOWNOPERATION" : "OK");
+                    if (cancelled != null)
+                    {
+                        cancelled.Step = "CANCELLED";
+                        cancelled.Ended = true;
                     }
 
                     return;
