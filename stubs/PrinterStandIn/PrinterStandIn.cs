@@ -53,7 +53,6 @@ namespace Stubs.Printer
         private readonly HashSet<string> identified = new HashSet<string>();
         private int mediumListVersion = 1;
         private int nextId = 1000;
-        private Thread thread;
 
         public PrinterStandIn(string prefix, IEnumerable<string> loadedMedia)
         {
@@ -65,8 +64,6 @@ namespace Stubs.Printer
         public string FooterFile { get; set; }
 
         public ReceivedTicket LastTicket { get; private set; }
-
-        public string DefaultPaperPreset { get; private set; }
 
         public Operation GetOperation(int id)
         {
@@ -80,8 +77,7 @@ namespace Stubs.Printer
         public void Start()
         {
             this.listener.Start();
-            this.thread = new Thread(this.Serve) { IsBackground = true };
-            this.thread.Start();
+            new Thread(this.Serve) { IsBackground = true }.Start();
         }
 
         public void Dispose()
@@ -245,7 +241,6 @@ namespace Stubs.Printer
                     this.profiles.Clear();
                     break;
                 case "SET-DEFAULT-PAPER-PRESET":
-                    this.DefaultPaperPreset = mediumId;
                     response.Add(new XElement(ns + "DefaultPaperPreset", new XAttribute("MediumId", mediumId)));
                     break;
                 case "SET-IDENTIFICATION-PROPERTIES":
