@@ -298,7 +298,6 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                                         {
                                             // Define the Graphic Pencil
                                             Graphics g = Graphics.FromImage(scaleFooter);
-                                            g = Graphics.FromImage(scaleFooter);
                                             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                                             g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                                             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.High;
@@ -347,8 +346,9 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                                             // settings.
                                             g.DrawString(now.ToString(), normalLetters, brushGray, initH, initV);
                                             // Flush pushes any pending drawing into the bitmap
-                                            // before it is encoded.
+                                            // before it is encoded, and the pencil is released.
                                             g.Flush();
+                                            g.Dispose();
 
                                             string footerTo64Bits = string.Empty;
                                             MemoryStream ms = new MemoryStream();
