@@ -103,12 +103,12 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                     // operationId is written by the service call. On the null-paper and empty-id
                     // branches the caller's value is left as passed in. Read it only after a
                     // Success result.
-                    var all = service.newCalibration(mediumId, clientData, now, true, out operationId);
+                    var status = service.newCalibration(mediumId, clientData, now, true, out operationId);
 
                     // The switch compares enum member names as text, so a member renamed in the
                     // web reference falls silently to the default branch. Any status not listed
                     // below becomes Error with no log line.
-                    switch (all.ToString())
+                    switch (status.ToString())
                     {
                         case "OK":
                             result = HPCCError.Success;
@@ -380,11 +380,11 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                     bool swap = false;
                     // operationId is written by this call. The early validation branches leave the
                     // caller's value unchanged.
-                    var all = service.newProfile(mediumId, ticket, clientData, now, true, profileWorkflow, true, outputId, swap, out operationId);
+                    var status = service.newProfile(mediumId, ticket, clientData, now, true, profileWorkflow, true, outputId, swap, out operationId);
 
                     // Same mapping as in NewCalibration. Any status not listed becomes Error
                     // without logging.
-                    switch (all.ToString())
+                    switch (status.ToString())
                     {
                         case "OK":
                             result = HPCCError.Success;
@@ -483,12 +483,12 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                 logger.Info("ColorCenter-RemoteManagement: Starting with getStatus method.");
                 // percent is filled by the service as an out argument and is only meaningful when
                 // the result is Success.
-                var all = this.service.getStatus(operationId, out step, out percent, out errorDetail, out resumeable);
+                var status = this.service.getStatus(operationId, out step, out percent, out errorDetail, out resumeable);
                 // statusMessage receives the step name before the status is checked, so callers
                 // get a step even for non-OK statuses. If the call throws, statusMessage keeps the
                 // value passed in.
                 statusMessage = step.ToString();
-                switch (all.ToString())
+                switch (status.ToString())
                 {
                     case "OK":
                         result = HPCCError.Success;
@@ -565,8 +565,8 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
             {
                 // operationId is passed to the service as given. The outcome comes only from the
                 // returned status or an exception.
-                var all = service.cancel(operationId);
-                switch (all.ToString())
+                var status = service.cancel(operationId);
+                switch (status.ToString())
                 {
                     case "OK":
                         result = HPCCError.Success;
