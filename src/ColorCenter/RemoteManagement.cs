@@ -157,16 +157,16 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                     }
                 }
             }
-            catch (EndpointNotFoundException error)
+            catch (EndpointNotFoundException)
             {
                 logger.Error(
-                    string.Concat("ColorCenter-RemoteManagemen-NewCalibrationt: Connection Error. The communication with the printer failed."));
+                    "ColorCenter-RemoteManagemen-NewCalibrationt: Connection Error. The communication with the printer failed.");
                 result = HPCCError.NotConnected;
             }
-            catch (SoapHeaderException error)
+            catch (SoapHeaderException)
             {
                 logger.Error(
-                    string.Concat("ColorCenter-RemoteManagement-NewCalibration: Connection Error. The address is wrong (review IP and port)."));
+                    "ColorCenter-RemoteManagement-NewCalibration: Connection Error. The address is wrong (review IP and port).");
                 result = HPCCError.NotConnected;
             }
             catch (Exception error)
@@ -431,16 +431,16 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                     }
                 }
             }
-            catch (EndpointNotFoundException error)
+            catch (EndpointNotFoundException)
             {
                 logger.Error(
-                    string.Concat("ColorCenter-RemoteManagement: Connection Error. The communication with the printer failed."));
+                    "ColorCenter-RemoteManagement: Connection Error. The communication with the printer failed.");
                 result = HPCCError.NotConnected;
             }
-            catch (SoapHeaderException error)
+            catch (SoapHeaderException)
             {
                 logger.Error(
-                    string.Concat("ColorCenter-RemoteManagement: Connection Error. The address is wrong (review IP and port)."));
+                    "ColorCenter-RemoteManagement: Connection Error. The address is wrong (review IP and port).");
                 result = HPCCError.NotConnected;
             }
             catch (Exception error)
@@ -534,10 +534,10 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                         break;
                 }
             }
-            catch (EndpointNotFoundException error)
+            catch (EndpointNotFoundException)
             {
                 logger.Error(
-                    string.Concat("ColorCenter-RemoteManagement: Connection Error. The communication with the printer failed."));
+                    "ColorCenter-RemoteManagement: Connection Error. The communication with the printer failed.");
                 result = HPCCError.NotConnected;
             }
             catch (Exception error)
@@ -612,10 +612,10 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                         break;
                 }
             }
-            catch (EndpointNotFoundException error)
+            catch (EndpointNotFoundException)
             {
                 logger.Error(
-                    string.Concat("ColorCenter-RemoteManagement: Connection Error. The communication with the printer failed."));
+                    "ColorCenter-RemoteManagement: Connection Error. The communication with the printer failed.");
                 result = HPCCError.NotConnected;
             }
             catch (Exception error)
