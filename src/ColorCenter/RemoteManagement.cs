@@ -294,7 +294,7 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                                     using (Bitmap footer = new Bitmap(footerprofilingPath))
                                     {
                                         // Scale the Image
-                                        using (Bitmap scaleFooter = new Bitmap((Image)footer, new Size(2362, 118)))
+                                        using (Bitmap scaleFooter = new Bitmap(footer, new Size(2362, 118)))
                                         {
                                             // Define the Graphic Pencil
                                             Graphics g = Graphics.FromImage(scaleFooter);
@@ -350,19 +350,14 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                                             g.Flush();
                                             g.Dispose();
 
-                                            string footerTo64Bits = string.Empty;
                                             MemoryStream ms = new MemoryStream();
                                             // The drawn footer is encoded as TIFF, and those bytes
                                             // end up in ticket.Footer.
                                             scaleFooter.Save(ms, ImageFormat.Tiff);
                                             ms.Position = 0;
-                                            byte[] footerFinal = ms.ToArray();
+                                            byte[] footerImage = ms.ToArray();
                                             ms.Close();
-                                            footerTo64Bits = Convert.ToBase64String(footerFinal);
-                                            footerFinal = null;
 
-                                            // Convert base64 to bytes
-                                            byte[] footerImage = Convert.FromBase64String(footerTo64Bits);
                                             // The footer travels inside the ticket as raw TIFF
                                             // bytes. The ticket is then sent with the profiling
                                             // request.
