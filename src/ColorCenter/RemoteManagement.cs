@@ -282,8 +282,8 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                         // and the text is placed on that canvas. This pen position is in pixels:
                         // 125 from the left edge and 15 from the top. Every label position below
                         // is derived from these two values.
-                        int initH = 125;
-                        int initV = 15;
+                        int penX = 125;
+                        int penY = 15;
                         using (Font normalLetters = new Font("Futura", 32, FontStyle.Regular, GraphicsUnit.Pixel))
                         {
                             using (Font boldLetters = new Font("Futura", 32, FontStyle.Bold, GraphicsUnit.Pixel))
@@ -302,49 +302,49 @@ namespace Com.Hp.Evraria.Lfp.Pu.Ncc.ColorCenter
                                             g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                                             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.High;
                                             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                                            g.DrawString("Paper Name: ", boldLetters, brushGray, initH, initV);
+                                            g.DrawString("Paper Name: ", boldLetters, brushGray, penX, penY);
                                             // Each piece starts where the previous one ends. The
                                             // measured width is truncated to whole pixels and
                                             // added to the pen position. For example, a label
                                             // measuring 190.7 px moves the next text from x = 125
                                             // to x = 315. Nothing wraps, so text beyond the
                                             // 2362-pixel width is cut off at the right edge.
-                                            initH = initH + (int)g.MeasureString("Paper Name: ", boldLetters).Width;
+                                            penX = penX + (int)g.MeasureString("Paper Name: ", boldLetters).Width;
                                             // PaperType, not PaperId, is what the footer prints as
                                             // the paper name. PaperId is what goes to the service
                                             // as the medium.
                                             string paperName = paper.PaperType;
-                                            g.DrawString(paperName, normalLetters, brushGray, initH, initV);
-                                            initH = initH + (int)g.MeasureString(paperName, normalLetters).Width;
-                                            g.DrawString("Printer Model: ", boldLetters, brushGray, initH, initV);
-                                            initH = initH + (int)g.MeasureString("Printer Model: ", boldLetters).Width;
-                                            g.DrawString(printerModel, normalLetters, brushGray, initH, initV);
+                                            g.DrawString(paperName, normalLetters, brushGray, penX, penY);
+                                            penX = penX + (int)g.MeasureString(paperName, normalLetters).Width;
+                                            g.DrawString("Printer Model: ", boldLetters, brushGray, penX, penY);
+                                            penX = penX + (int)g.MeasureString("Printer Model: ", boldLetters).Width;
+                                            g.DrawString(printerModel, normalLetters, brushGray, penX, penY);
                                             // The second row starts back at the left margin, one
                                             // line lower. Its offset is the height measured for
                                             // the printer model in the regular font. With the
                                             // first row at y = 15, both rows of 32-pixel text must
                                             // fit within the 118-pixel footer height.
-                                            initH = 125;
-                                            initV = initV + (int)g.MeasureString(printerModel, normalLetters).Height;
+                                            penX = 125;
+                                            penY = penY + (int)g.MeasureString(printerModel, normalLetters).Height;
                                             // Without a profile name, Username starts the second
                                             // row at the left margin.
                                             if (!string.IsNullOrEmpty(profileName))
                                             {
-                                                g.DrawString("ICC Profile Name: ", boldLetters, brushGray, initH, initV);
-                                                initH = initH + (int)g.MeasureString("ICC Profile Name: ", boldLetters).Width;
-                                                g.DrawString(profileName, normalLetters, brushGray, initH, initV);
-                                                initH = initH + (int)g.MeasureString(profileName, normalLetters).Width;
+                                                g.DrawString("ICC Profile Name: ", boldLetters, brushGray, penX, penY);
+                                                penX = penX + (int)g.MeasureString("ICC Profile Name: ", boldLetters).Width;
+                                                g.DrawString(profileName, normalLetters, brushGray, penX, penY);
+                                                penX = penX + (int)g.MeasureString(profileName, normalLetters).Width;
                                             }
-                                            g.DrawString("Username: ", boldLetters, brushGray, initH, initV);
-                                            initH = initH + (int)g.MeasureString("Username: ", boldLetters).Width;
-                                            g.DrawString(clientData, normalLetters, brushGray, initH, initV);
-                                            initH = initH + (int)g.MeasureString(clientData, normalLetters).Width;
-                                            g.DrawString("Timestamp: ", boldLetters, brushGray, initH, initV);
-                                            initH = initH + (int)g.MeasureString("Timestamp: ", boldLetters).Width;
+                                            g.DrawString("Username: ", boldLetters, brushGray, penX, penY);
+                                            penX = penX + (int)g.MeasureString("Username: ", boldLetters).Width;
+                                            g.DrawString(clientData, normalLetters, brushGray, penX, penY);
+                                            penX = penX + (int)g.MeasureString(clientData, normalLetters).Width;
+                                            g.DrawString("Timestamp: ", boldLetters, brushGray, penX, penY);
+                                            penX = penX + (int)g.MeasureString("Timestamp: ", boldLetters).Width;
                                             // ToString uses the current culture's date format, so
                                             // the printed timestamp follows the user's regional
                                             // settings.
-                                            g.DrawString(now.ToString(), normalLetters, brushGray, initH, initV);
+                                            g.DrawString(now.ToString(), normalLetters, brushGray, penX, penY);
                                             // Flush pushes any pending drawing into the bitmap
                                             // before it is encoded, and the pencil is released.
                                             g.Flush();
